@@ -3,28 +3,6 @@ namespace Operation.HekateWebService {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Modalita", Namespace="http://schemas.datacontract.org/2004/07/HekaWS")]
-    public enum Modalita : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Stato15 = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Stati16_17_18_19 = 1,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="eTipoFornitura", Namespace="http://schemas.datacontract.org/2004/07/HekaWS")]
-    public enum eTipoFornitura : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        PDR = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        POD = 2,
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="HekateWebService.IService")]
     public interface IService {
