@@ -264,7 +264,7 @@ namespace HekateWebServiceStub {
             this.punti.TryGetValue(idPunto, out p);
             ResultDTO esito = this.Leggi(p, "Punto " + idPunto, data, contatore, correttore, false, registra);
             if (esito.res_OK) {
-                esito.messaggio = "Voltura del punto " + idPunto + " al " + data.ToString("dd/MM/yyyy") + (registra ? " caricata" : " valida") + ": " + esito.messaggio;
+                esito.messaggio = "Voltura del punto " + idPunto + " al " + data.ToString("yyyy-MM-dd") + (registra ? " caricata" : " valida") + ": " + esito.messaggio;
             }
             return esito;
         }
@@ -326,7 +326,7 @@ namespace HekateWebServiceStub {
                 ? this.Leggi(p, "Punto " + IDPuntoFornitura, DataDisattivazione, LetturaContatore.Value, LetturaCorrettore, false, true)
                 : Esito(p != null, "Punto " + IDPuntoFornitura + (p != null ? "" : " non trovato"));
             if (esito.res_OK) {
-                esito.messaggio = "D01 " + IDPuntoD01 + " conclusa al " + DataDisattivazione.ToString("dd/MM/yyyy") + ": " + esito.messaggio;
+                esito.messaggio = "D01 " + IDPuntoD01 + " conclusa al " + DataDisattivazione.ToString("yyyy-MM-dd") + ": " + esito.messaggio;
             }
             return esito;
         }
