@@ -172,8 +172,12 @@ namespace HekateWebServiceStub {
             return new RispostaCreaNuovaComunicazioneInUscitaDTO { IDComunicazione = c.ID, IDRecapito = recapito };
         }
 
+        private Comunicazione CercaComunicazione(int id) {
+            return this.comunicazioni.FirstOrDefault(c => c.ID == id);
+        }
+
         public RispostaSettaComunicazionePecComeInviataDTO SettaComunicazionePecComeInviata(int IDComunicazione) {
-            Comunicazione c = this.comunicazioni.FirstOrDefault(x => x.ID == IDComunicazione);
+            Comunicazione c = this.CercaComunicazione(IDComunicazione);
             if (c != null) {
                 c.Stato = "Inviata";
                 c.DataInvio = DateTime.Now;
@@ -182,7 +186,7 @@ namespace HekateWebServiceStub {
         }
 
         public RispostaSettaComunicazionePecComeFallitaDTO SettaComunicazionePecComeFallita(int IDComunicazione, string errore) {
-            Comunicazione c = this.comunicazioni.FirstOrDefault(x => x.ID == IDComunicazione);
+            Comunicazione c = this.CercaComunicazione(IDComunicazione);
             if (c == null) {
                 return new RispostaSettaComunicazionePecComeFallitaDTO { esito = "Comunicazione " + IDComunicazione + " non trovata" };
             }
@@ -195,7 +199,7 @@ namespace HekateWebServiceStub {
         }
 
         public ResultDTO AggiornaStatoComunicazione_2(int IDComunicazione, string IDStatoComunicazione, byte[] ricevuta, string errore, DateTime dataRicevuta, string IDMezzoComunicazione) {
-            Comunicazione c = this.comunicazioni.FirstOrDefault(x => x.ID == IDComunicazione);
+            Comunicazione c = this.CercaComunicazione(IDComunicazione);
             if (c == null) {
                 return Esito(false, "Comunicazione " + IDComunicazione + " non trovata");
             }
@@ -235,8 +239,7 @@ namespace HekateWebServiceStub {
         }
 
         public ResultDTO CercaRicevuteRecessi() {
-            int n = this.comunicazioni.Count(c => c.Tipo == "Recesso" && c.Ricevuta != null && c.Ricevuta.Length > 0);
-            return Esito(true, n + " ricevute di recesso");
+            return Esito(true, this.Esiti(c => c.Tipo == "Recesso").Length + " ricevute di recesso");
         }
 
         // Readings
@@ -246,8 +249,7 @@ namespace HekateWebServiceStub {
         }
 
         public ResultDTO InserisciLetturaSII(DateTime DataLettura, string pdr, int letturaContatore, int? letturaCorrettore, string username, int IDPunto) {
-            Punto p;
-            this.punti.TryGetValue(IDPunto, out p);
+            Punto p = this.CercaPunto(IDPunto);
             return this.Leggi(p != null && p.Codice == pdr ? p : null, "PDR " + pdr + " del punto " + IDPunto, DataLettura, letturaContatore, letturaCorrettore, false, true);
         }
 
@@ -260,9 +262,7 @@ namespace HekateWebServiceStub {
         }
 
         private ResultDTO Voltura(int idPunto, DateTime data, int contatore, int correttore, bool registra) {
-            Punto p;
-            this.punti.TryGetValue(idPunto, out p);
-            ResultDTO esito = this.Leggi(p, "Punto " + idPunto, data, contatore, correttore, false, registra);
+            ResultDTO esito = this.Leggi(this.CercaPunto(idPunto), "Punto " + idPunto, data, contatore, correttore, false, registra);
             if (esito.res_OK) {
                 esito.messaggio = "Voltura del punto " + idPunto + " al " + data.ToString("yyyy-MM-dd") + (registra ? " caricata" : " valida") + ": " + esito.messaggio;
             }
@@ -301,6 +301,12 @@ namespace HekateWebServiceStub {
             return Esito(true, "Lettura " + contatore + (registra ? " registrata" : " valida") + " per il punto " + p.IDPunto);
         }
 
+        private Punto CercaPunto(int idPunto) {
+            Punto p;
+            this.punti.TryGetValue(idPunto, out p);
+            return p;
+        }
+
         public ResultDTO GeneraFileAutolettureDaValidare() {
             List<Lettura> daValidare = this.letture.Where(l => l.Autolettura && !l.Esportata).ToList();
             string percorso = Path.Combine(this.cartella, "AutolettureDaValidare_" + (++this.fileAutoletture) + ".txt");
@@ -320,8 +326,7 @@ namespace HekateWebServiceStub {
         }
 
         public ResultDTO Concludi_D01(int IDPuntoFornitura, int IDPuntoD01, DateTime DataDisattivazione, int? LetturaContatore, int? LetturaCorrettore, string IDTipologiaDatoLettura, string Username) {
-            Punto p;
-            this.punti.TryGetValue(IDPuntoFornitura, out p);
+            Punto p = this.CercaPunto(IDPuntoFornitura);
             ResultDTO esito = LetturaContatore.HasValue
                 ? this.Leggi(p, "Punto " + IDPuntoFornitura, DataDisattivazione, LetturaContatore.Value, LetturaCorrettore, false, true)
                 : Esito(p != null, "Punto " + IDPuntoFornitura + (p != null ? "" : " non trovato"));
@@ -348,8 +353,8 @@ namespace HekateWebServiceStub {
         }
 
         private ResultDTO DelContratto(string fatto, string idContratto, int idPunto) {
-            Punto p;
-            return this.punti.TryGetValue(idPunto, out p) && p.IDContratto == idContratto
+            Punto p = this.CercaPunto(idPunto);
+            return p != null && p.IDContratto == idContratto
                 ? Esito(true, fatto + " per il punto " + idPunto + " del contratto " + idContratto)
                 : Esito(false, "Il punto " + idPunto + " non appartiene al contratto " + idContratto);
         }
