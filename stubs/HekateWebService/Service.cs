@@ -93,11 +93,11 @@ namespace HekateWebServiceStub {
 
         private RispostaAggiornamentoStatoDTO Aggiorna(string testoID, int stato, bool rispettaWorkflow, string nota, string utente, bool applica) {
             int id;
-            Punto p;
             if (!int.TryParse(testoID, out id)) {
                 return new RispostaAggiornamentoStatoDTO { messaggio = "IDPunto '" + testoID + "' non valido" };
             }
-            if (!this.punti.TryGetValue(id, out p)) {
+            Punto p = this.CercaPunto(id);
+            if (p == null) {
                 return new RispostaAggiornamentoStatoDTO { IDPunto = id, messaggio = "Punto " + id + " non trovato" };
             }
             RispostaAggiornamentoStatoDTO risposta = new RispostaAggiornamentoStatoDTO { IDPunto = id, IDStato = p.IDStato, POD = p.Codice };
@@ -230,7 +230,7 @@ namespace HekateWebServiceStub {
             foreach (string testoID in this.ListaIDPunto(StringaIDPunto)) {
                 int id;
                 Punto p;
-                if (int.TryParse(testoID, out id) && this.punti.TryGetValue(id, out p)) {
+                if (int.TryParse(testoID, out id) && (p = this.CercaPunto(id)) != null) {
                     this.Registra("Recesso", null, null, p.IDContratto, "Inviata", DateTime.Now, default(DateTime));
                     n++;
                 }
