@@ -1,15 +1,13 @@
-using System.Collections.Generic;
-using Xunit;
+namespace Operation.HekateWebService.Tests {
+    using System.Collections.Generic;
+    using Xunit;
 
-namespace Operation.HekateWebService.Tests
-{
-    public class DataBindingTests
-    {
+    public class DataBindingTests {
+
         [Fact]
-        public void SettingAPropertyRaisesPropertyChangedWithItsName()
-        {
-            var dto = new RispostaAggiornamentoStatoDTO();
-            var names = new List<string>();
+        public void SettingAPropertyRaisesPropertyChangedWithItsName() {
+            RispostaAggiornamentoStatoDTO dto = new RispostaAggiornamentoStatoDTO();
+            List<string> names = new List<string>();
             dto.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
 
             dto.IDPunto = 3;
