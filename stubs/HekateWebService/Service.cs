@@ -309,7 +309,10 @@ namespace HekateWebServiceStub {
 
         public ResultDTO GeneraFileAutolettureDaValidare() {
             List<Lettura> daValidare = this.letture.Where(l => l.Autolettura && !l.Esportata).ToList();
-            string percorso = Path.Combine(this.cartella, "AutolettureDaValidare_" + (++this.fileAutoletture) + ".txt");
+            string percorso;
+            do {
+                percorso = Path.Combine(this.cartella, "AutolettureDaValidare_" + (++this.fileAutoletture) + ".txt");
+            } while (File.Exists(percorso));
             File.WriteAllLines(percorso, daValidare.Select(l => l.IDPunto + ";" + this.punti[l.IDPunto].Codice + ";" + l.Data.ToString("yyyy-MM-dd") + ";" + l.Contatore + ";" + l.Correttore));
             daValidare.ForEach(l => l.Esportata = true);
             return Esito(true, daValidare.Count + " autoletture da validare in " + percorso);

@@ -201,6 +201,16 @@ namespace Operation.HekateWebService.Tests {
             const string prefisso = "1 autoletture da validare in ";
             Assert.StartsWith(prefisso, messaggio);
             Assert.Equal(new[] { "5;09000000000003;2026-03-15;800;7" }, File.ReadAllLines(messaggio.Substring(prefisso.Length)));
+
+            // A restarted stand-in writes its exports beside the earlier ones, not over them.
+            const string riavviato = "http://localhost:8735/HekateWebService";
+            using (ServiceHost host = HekateWebServiceStub.Program.Avvia(riavviato)) {
+                ServiceClient altro = new ServiceClient(new BasicHttpBinding(), new EndpointAddress(riavviato));
+                altro.GeneraFileAutolettureDaValidare();
+                altro.GeneraFileAutolettureDaValidare();
+                altro.Close();
+            }
+            Assert.Equal(new[] { "5;09000000000003;2026-03-15;800;7" }, File.ReadAllLines(messaggio.Substring(prefisso.Length)));
         }
 
         [Fact]
