@@ -77,8 +77,7 @@ namespace Operation.HekateWebService {
         /// <remarks/>
         PowerGasMultiExtra,
     }
-}
-namespace Operation.HekateWebService {
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3038")]
     [System.SerializableAttribute()]
@@ -591,8 +590,7 @@ namespace Operation.HekateWebService {
             }
         }
     }
-}
-namespace Operation.HekateWebService {
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
