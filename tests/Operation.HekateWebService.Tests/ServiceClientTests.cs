@@ -35,7 +35,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J01_ClientsOpenFromTheConfigEndpointOrFromBindingAndAddress() {
+        public void ClientsOpenFromTheConfigEndpointOrFromBindingAndAddress() {
             const string nome = "BasicHttpBinding_IService";
             ServiceClient[] clients = new[] {
                 new ServiceClient(),
@@ -52,7 +52,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J02_ImportaFile() {
+        public void ImportaFile() {
             ResultImportDTO risultato = this.client.ImportaFile("LETTURE", new byte[] { 1, 2, 3, 4, 5 }, "mario", "letture.csv");
 
             Assert.True(risultato.res_OK);
@@ -61,7 +61,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J03_StatesOfAListOfPoints() {
+        public void StatesOfAListOfPoints() {
             RispostaAggiornamentoStatoDTO[] lista = this.client.AggiornaStatiDaListaIDPunto("1, x;99", 25, true);
             RispostaAggiornamentoStatoDTO[] conNota = this.client.AggiornaStato("1", 21, true, "sollecito", "mario");
             RispostaAggiornamentoStatoDTO[] senzaWorkflow = this.client.AggiornaStato2("3;1", 21, false, "anna");
@@ -76,7 +76,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J04_StatesFromASheet() {
+        public void StatesFromASheet() {
             string percorso = this.client.RitornaPercorsoFileXLS(Modalita.PuntoAttivo);
             File.WriteAllLines(percorso, new[] { "5;45", "99;10" });
             try {
@@ -93,7 +93,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J05_InviaSms() {
+        public void InviaSms() {
             RispostaInviaSmsDTO primo = this.client.InviaSms("utente", "password", "Avviso", "Lettura in scadenza", "3331234567", 'A', "C100");
             RispostaInviaSmsDTO secondo = this.client.InviaSms("utente", "password", "Avviso", "Bolletta emessa", "3337654321", 'A', "C200");
             RispostaInviaSmsDTO senzaDestinatario = this.client.InviaSms("utente", "password", "Avviso", "Bolletta emessa", "", 'A', "C200");
@@ -104,14 +104,14 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J06_OutgoingCommunications() {
-            RispostaCreaNuovaComunicazioneInUscitaDTO inUscita = this.client.CreaNuovaComunicazioneInUscita('L', 'P', "Oggetto", "j6-uno@pec.example", Contenuto, "C100", 2);
-            RispostaCreaNuovaComunicazioneInUscitaDTO punti = this.client.CreaNuovaComunicazioneInUscitaPunti('L', 'P', "Oggetto", "j6-uno@pec.example", Contenuto, "1;2", 2);
-            RispostaCreaNuovaComunicazioneInUscitaDTO mora = this.client.CreaNuovaComunicazioneMora("P", "Mora", "j6-due@pec.example", Contenuto, "CL001", "Gas", 1, Data, Data);
-            RispostaCreaNuovaComunicazioneInUscitaDTO sollecito = this.client.CreaNuovaComunicazioneSollecito("P", "Sollecito", "j6-due@pec.example", Contenuto, "CL001", 1, Data, Data);
-            RispostaCreaNuovaComunicazioneInUscitaDTO inviata = this.client.SalvaComunicazioneInviata('L', 'R', "Oggetto", "j6-tre@example", Contenuto, "C200", 1, Data);
-            RispostaCreaNuovaComunicazioneInUscitaDTO inviataPunti = this.client.SalvaComunicazioneInviataPunti('L', 'R', "Oggetto", "j6-tre@example", Contenuto, "3", 1, Data);
-            ResultDTO benvenuto = this.client.CreaWelcomeLetter("Benvenuto", "j6-tre@example", Contenuto, "C200", 3);
+        public void OutgoingCommunications() {
+            RispostaCreaNuovaComunicazioneInUscitaDTO inUscita = this.client.CreaNuovaComunicazioneInUscita('L', 'P', "Oggetto", "uscita@pec.example", Contenuto, "C100", 2);
+            RispostaCreaNuovaComunicazioneInUscitaDTO punti = this.client.CreaNuovaComunicazioneInUscitaPunti('L', 'P', "Oggetto", "uscita@pec.example", Contenuto, "1;2", 2);
+            RispostaCreaNuovaComunicazioneInUscitaDTO mora = this.client.CreaNuovaComunicazioneMora("P", "Mora", "mora@pec.example", Contenuto, "CL001", "Gas", 1, Data, Data);
+            RispostaCreaNuovaComunicazioneInUscitaDTO sollecito = this.client.CreaNuovaComunicazioneSollecito("P", "Sollecito", "mora@pec.example", Contenuto, "CL001", 1, Data, Data);
+            RispostaCreaNuovaComunicazioneInUscitaDTO inviata = this.client.SalvaComunicazioneInviata('L', 'R', "Oggetto", "inviata@example", Contenuto, "C200", 1, Data);
+            RispostaCreaNuovaComunicazioneInUscitaDTO inviataPunti = this.client.SalvaComunicazioneInviataPunti('L', 'R', "Oggetto", "inviata@example", Contenuto, "3", 1, Data);
+            ResultDTO benvenuto = this.client.CreaWelcomeLetter("Benvenuto", "inviata@example", Contenuto, "C200", 3);
 
             int primo = inUscita.IDComunicazione;
             Assert.Equal(new[] { primo + 1, primo + 2, primo + 3, primo + 4, primo + 5 },
@@ -123,10 +123,10 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J07_OutcomesOfCommunications() {
+        public void OutcomesOfCommunications() {
             DateTime dataMora = new DateTime(2026, 2, 10);
-            int pec = this.client.CreaNuovaComunicazioneInUscita('L', 'P', "Contratto", "j7@pec.example", Contenuto, "C200", 1).IDComunicazione;
-            int mora = this.client.CreaNuovaComunicazioneMora("P", "Mora", "j7@pec.example", Contenuto, "CL001", "Gas", 1, Data, dataMora).IDComunicazione;
+            int pec = this.client.CreaNuovaComunicazioneInUscita('L', 'P', "Contratto", "esiti@pec.example", Contenuto, "C200", 1).IDComunicazione;
+            int mora = this.client.CreaNuovaComunicazioneMora("P", "Mora", "esiti@pec.example", Contenuto, "CL001", "Gas", 1, Data, dataMora).IDComunicazione;
 
             Assert.Equal(pec, this.client.SettaComunicazionePecComeInviata(pec).IDNotifica);
             Assert.Equal("PEC " + mora + " fallita: casella piena", this.client.SettaComunicazionePecComeFallita(mora, "casella piena").esito);
@@ -142,8 +142,8 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J08_Withdrawals() {
-            int ultima = this.client.SalvaComunicazioneInviata('L', 'R', "Oggetto", "j8@example", Contenuto, "C100", 1, Data).IDComunicazione;
+        public void Withdrawals() {
+            int ultima = this.client.SalvaComunicazioneInviata('L', 'R', "Oggetto", "recesso@example", Contenuto, "C100", 1, Data).IDComunicazione;
 
             Assert.Equal(2, this.client.SendComunicazioniRecesso("1;2;99"));
             this.client.AggiornaStatoComunicazione(ultima + 2, 'C', Contenuto, null, Data, 'R');
@@ -151,7 +151,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J09_ChangeOfHolder() {
+        public void ChangeOfHolder() {
             ResultDTO verifica = this.client.CheckDatiVoltura(3, Data, 1200, 100);
             ResultDTO caricata = this.client.CaricaDatiVoltura(3, Data, 1200, 100, "mario");
             ResultDTO inferiore = this.client.CheckDatiVoltura(3, Data, 1100, 100);
@@ -163,7 +163,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J10_CreditCheck() {
+        public void CreditCheck() {
             ResultDTO primo = this.client.CreditCheck_AvanzaStato_53_56("C100", "mario", Data);
             ResultDTO secondo = this.client.CreditCheck_AvanzaStato_53_56("C100", "mario", Data);
 
@@ -173,7 +173,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J11_Documents() {
+        public void Documents() {
             Assert.Equal(new[] { "Modulo OPR - fornitura Gas", "Pagina 1 di 2", "Pagina 2 di 2" },
                 Righe(this.client.CreaModulo("OPR", 2, eTipoFornitura.Gas)));
             Assert.Equal(new[] { "Contratto C300", "Punto 4 Gas 09000000000002 stato 30" },
@@ -181,7 +181,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J12_CallCentreSelfReadings() {
+        public void CallCentreSelfReadings() {
             Assert.True(this.client.CentralinoAutoletture_CodiceClienteValido("CL003").res_OK);
             Assert.True(this.client.CentralinoAutoletture_PdrValido("CL003", "09000000000002").res_OK);
             Assert.False(this.client.CentralinoAutoletture_PdrValido("CL001", "09000000000002").res_OK);
@@ -190,7 +190,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J13_MeterReadings() {
+        public void MeterReadings() {
             this.client.GeneraFileAutolettureDaValidare();
 
             Assert.True(this.client.InserisciAutolettura(Data, "09000000000003", 800, 7, "mario").res_OK);
@@ -214,7 +214,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J14_ConcludePractices() {
+        public void ConcludePractices() {
             Assert.Equal("D01 77 conclusa al 2026-03-15: Lettura 300 registrata per il punto 1",
                 this.client.Concludi_D01(1, 77, Data, 300, null, "E", "mario").messaggio);
             Assert.True(this.client.Concludi_AE1("C100", 2).res_OK);
@@ -223,7 +223,7 @@ namespace Operation.HekateWebService.Tests {
         }
 
         [Fact]
-        public void J15_TechnicalData() {
+        public void TechnicalData() {
             Assert.Equal("2 punti Power con dati tecnici caricati", this.client.CaricaDatiTecniciPower().messaggio);
             Assert.Equal("3 punti Gas con dati tecnici caricati", this.client.CaricaDatiTecniciGas().messaggio);
             Assert.True(this.client.CaricaDatoTecnicoNuoveAttivazioni("C400", 5).res_OK);
